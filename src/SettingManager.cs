@@ -1,0 +1,4 @@
+public class SettingManager : HyperCasual.SingletonMonoBehaviour<SettingManager>
+{
+    public bool EnableBreakField { get; set; }
+}
